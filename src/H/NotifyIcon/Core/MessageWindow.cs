@@ -15,7 +15,12 @@ public sealed class MessageWindow : IDisposable
         /// <summary>
         /// Creates a new instance.
         /// </summary>
-        public ChangeToolTipStateRequestEventArgs(bool isVisible) { }
+        public ChangeToolTipStateRequestEventArgs(bool isVisible) => IsVisible = isVisible;
+
+        /// <summary>
+        /// Whether the tooltip is to be visible.
+        /// </summary>
+        public bool IsVisible { get; }
     }
 
     /// <summary>
@@ -26,7 +31,12 @@ public sealed class MessageWindow : IDisposable
         /// <summary>
         /// Creates a new instance.
         /// </summary>
-        public BalloonToolTipChangedEventArgs(bool isVisible) { }
+        public BalloonToolTipChangedEventArgs(bool isVisible) => IsVisible = isVisible;
+
+        /// <summary>
+        /// Whether the balloon tooltip is visible.
+        /// </summary>
+        public bool IsVisible { get; }
     }
 
     /// <summary>
@@ -37,7 +47,21 @@ public sealed class MessageWindow : IDisposable
         /// <summary>
         /// Creates a new instance.
         /// </summary>
-        public MouseEventReceivedEventArgs(MouseEvent mouseEvent, Point point) { }
+        public MouseEventReceivedEventArgs(MouseEvent mouseEvent, Point point)
+        {
+            MouseEvent = mouseEvent;
+            Point = point;
+        }
+
+        /// <summary>
+        /// The mouse event that was received.
+        /// </summary>
+        public MouseEvent MouseEvent { get; }
+
+        /// <summary>
+        /// The point where the event happened.
+        /// </summary>
+        public Point Point { get; }
     }
 
     /// <summary>
@@ -48,7 +72,21 @@ public sealed class MessageWindow : IDisposable
         /// <summary>
         /// Creates a new instance.
         /// </summary>
-        public KeyboardEventReceivedEventArgs(KeyboardEvent keyboardEvent, Point point) { }
+        public KeyboardEventReceivedEventArgs(KeyboardEvent keyboardEvent, Point point)
+        {
+            KeyboardEvent = keyboardEvent;
+            Point = point;
+        }
+
+        /// <summary>
+        /// The keyboard event that was received.
+        /// </summary>
+        public KeyboardEvent KeyboardEvent { get; }
+
+        /// <summary>
+        /// The point where the event happened.
+        /// </summary>
+        public Point Point { get; }
     }
 
     /// <inheritdoc />

@@ -13,7 +13,12 @@ public sealed class TrayIcon : IDisposable
         /// <summary>
         /// Creates a new instance.
         /// </summary>
-        public VersionChangedEventArgs(IconVersion version) { }
+        public VersionChangedEventArgs(IconVersion version) => Version = version;
+
+        /// <summary>
+        /// The new version of the taskbar icon.
+        /// </summary>
+        public IconVersion Version { get; }
     }
 
     /// <inheritdoc />
